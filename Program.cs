@@ -1,7 +1,9 @@
-// Unity's part: start both scripts, run 300 one-second frames
+// Unity's part
 using UnityEngine;
 
-new AdBanner ().SendMessage ("Start");
+var banner = new AdBanner ();
+banner.SendMessage ("Start");
 new AdController ().SendMessage ("Start");
 for (int frame = 0; frame < 300; frame++)
 	MonoBehaviour.Step (1f);
+banner.SendMessage ("OnDestroy");

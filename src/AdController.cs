@@ -35,6 +35,7 @@ public class AdController : MonoBehaviour {
 				Advertisement.Show("video");
 			}else{
 				// Without a ready video, a fresh interstitial is requested; OnAdLoaded shows it.
+				ad?.Destroy ();
 				ad = new InterstitialAd(interstitial);
 				AdRequest request = new AdRequest.Builder().Build();
 				ad.LoadAd(request);

@@ -1,4 +1,4 @@
-// Stand-ins for Unity, Google Mobile Ads and Unity Ads: no ad network is reached; ads shown are printed
+// Stand-ins for Unity, Google Mobile Ads and Unity Ads; ad calls are printed
 using System;
 using System.Collections;
 using System.Reflection;
@@ -11,7 +11,7 @@ namespace UnityEngine {
 		}
 
 		public void SendMessage (string method) {
-			GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null);
+			GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke (this, null);
 		}
 
 		// Moves every coroutine on by one frame
@@ -49,12 +49,14 @@ namespace GoogleMobileAds.Api {
 
 	public class BannerView (string unit, AdSize size, AdPosition position) {
 		public void LoadAd (AdRequest request) { Console.WriteLine ($"{size} {unit} {position}"); }
+		public void Destroy () { Console.WriteLine ("destroy"); }
 	}
 
 	public class InterstitialAd (string unit) : UnityEngine.MonoBehaviour {
 		public event EventHandler<EventArgs> OnAdLoaded;
 		public void LoadAd (AdRequest request) { StartCoroutine (Load ()); }
 		public void Show () { Console.WriteLine ("interstitial " + unit); }
+		public void Destroy () { Console.WriteLine ("destroy"); }
 
 		// Loads on the next frame
 		IEnumerator Load () {
